@@ -30,6 +30,15 @@ public class JobTests
     }
 
     [Fact]
+    public void EveryMessageKeyStandsOnceInTheMessageListAndAbsentKeysAreNotFound()
+    {
+        var keys = Values(typeof(MessageKey));
+        Assert.All(keys, key => Assert.Single(MessageKeyList.List, k => k == key));
+        Assert.All(MessageKeyList.List, key => Assert.Contains(key, keys));
+        Assert.Equal(-1, MessageKeyList.List.IndexOf(""));
+    }
+
+    [Fact]
     public void EveryQuestHasTitleAndProgressClearTexts()
     {
         var texts = new HashSet<string>(Values(typeof(LocalizedTextKey)), StringComparer.Ordinal);
